@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Item detector module that a TapButton refers to.
+/// </summary>
+public class ItemDetectionExample : MonoBehaviour
+{
+}
